@@ -5942,7 +5942,7 @@ FOB|Free On Board (insert named port of shipment)";
 3|Road transport
 4|Air transport
 5|Mail
-6|Multimodal transpo
+6|Multimodal transport
 7|Fixed transport installation
 8|Inland water transport
 9|Transport mode not applicable";

@@ -7,7 +7,7 @@ namespace En16931.Codes;
 /// </summary>
 /// <param name="Identifier">The UNCL list identifier, for example <c>1001</c>.</param>
 /// <param name="Name">The official list name.</param>
-public readonly record struct CodeList(string Identifier, string Name)
+public readonly record struct UnclCodeList(string Identifier, string Name)
 {
     /// <summary>The UNCL identifier as written in EDIFACT, with the <c>UNCL</c> prefix.</summary>
     public string Uncl => "UNCL" + Identifier;

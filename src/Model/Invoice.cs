@@ -222,6 +222,21 @@ public sealed class LineVatInformation
     public decimal? Rate { get; set; }
 }
 
+/// <summary>BG-31.</summary>
+public sealed class LineItem
+{
+    public string? Name { get; set; }
+    public string? Description { get; set; }
+    public string? SellerIdentifier { get; set; }
+    public string? BuyerIdentifier { get; set; }
+    public Identifier? StandardIdentifier { get; set; }
+    public List<Identifier> ClassificationIdentifiers { get; } = [];
+    public string? CountryOfOrigin { get; set; }
+    public List<ItemAttribute> Attributes { get; } = [];
+
+    public LineItemExtensions? Extensions { get; set; }
+}
+
 /// <summary>BG-32.</summary>
 public sealed class ItemAttribute
 {
