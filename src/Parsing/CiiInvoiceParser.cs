@@ -461,10 +461,12 @@ public sealed class CiiInvoiceParser : IInvoiceParser
 
         foreach (var classification in XmlHelpers.Els(product, Namespaces.Ram + "DesignatedProductClassification"))
         {
-            var identifier = ReadIdentifier(XmlHelpers.El(classification, Namespaces.Ram + "ClassCode"));
+            var code = XmlHelpers.El(classification, Namespaces.Ram + "ClassCode");
+            var identifier = ReadIdentifier(code);
             // Classifications without code text are skipped; ReadItemExtensions must apply the
-            // same filter to keep names aligned.
-            if (identifier != null) result.ClassificationIdentifiers.Add(identifier);
+            // same filter to keep names aligned. A code carries its scheme in listID, not schemeID.
+            if (identifier != null) result.ClassificationIdentifiers.Add(identifier with
+                { SchemeId = XmlHelpers.Attr(code, "listID"), SchemeVersionId = XmlHelpers.Attr(code, "listVersionID") });
         }
 
         foreach (var attribute in XmlHelpers.Els(product, Namespaces.Ram + "ApplicableProductCharacteristic"))

@@ -379,11 +379,13 @@ public sealed partial class UblInvoiceParser : IInvoiceParser
 
         foreach (var classification in item.Els(Namespaces.Cac + "CommodityClassification"))
         {
-            var classificationIdentifier = ReadIdentifier(classification.El(Namespaces.Cbc + "ItemClassificationCode"));
+            var code = classification.El(Namespaces.Cbc + "ItemClassificationCode");
+            var classificationIdentifier = ReadIdentifier(code);
             // Classification codes with no text are skipped rather than added as empty
-            // identifiers.
+            // identifiers. A code carries its scheme in listID, not schemeID.
             if (classificationIdentifier is not null)
-                result.ClassificationIdentifiers.Add(classificationIdentifier);
+                result.ClassificationIdentifiers.Add(classificationIdentifier with
+                    { SchemeId = code.Attr("listID"), SchemeVersionId = code.Attr("listVersionID") });
         }
 
         foreach (var property in item.Els(Namespaces.Cac + "AdditionalItemProperty"))

@@ -83,7 +83,7 @@ public class InvoiceReaderTests
         Assert.Equal("Hose clamp, stainless, 25 mm", line.Item.Name);
         Assert.Equal("HS-250", line.Item.SellerIdentifier);
         Assert.Equal(new Identifier("4012345000016", "0160"), line.Item.StandardIdentifier);
-        Assert.Equal(new Identifier("31162800"), Assert.Single(line.Item.ClassificationIdentifiers));
+        Assert.Equal(new Identifier("31162800", "STI"), Assert.Single(line.Item.ClassificationIdentifiers));
         var attribute = Assert.Single(line.Item.Attributes);
         Assert.Equal(("Material", "V2A steel"), (attribute.Name, attribute.Value));
         Assert.Equal(("2", "Assembly work", 300.00m), (invoice.Lines[1].Id, invoice.Lines[1].Item.Name, invoice.Lines[1].NetAmount));
@@ -135,7 +135,7 @@ public class InvoiceReaderTests
         Assert.Equal("Ring binder A4, blue", line.Item.Name);
         Assert.Equal("RB-A4-BL", line.Item.SellerIdentifier);
         Assert.Equal(new Identifier("4006381333931", "0160"), line.Item.StandardIdentifier);
-        Assert.Equal(new Identifier("44122003"), Assert.Single(line.Item.ClassificationIdentifiers));
+        Assert.Equal(new Identifier("44122003", "STI"), Assert.Single(line.Item.ClassificationIdentifiers));
         var attribute = Assert.Single(line.Item.Attributes);
         Assert.Equal(("Colour", "Blue"), (attribute.Name, attribute.Value));
         Assert.Equal(new Quantity(10m, "XPK"), invoice.Lines[1].InvoicedQuantity);
