@@ -59,7 +59,8 @@ public sealed partial class UblInvoiceParser : IInvoiceParser
         invoice.BusinessProcessType = root.El(Namespaces.Cbc + "ProfileID").Text();
         invoice.InvoiceNumber = root.El(Namespaces.Cbc + "ID").Text();
         invoice.IssueDate = root.El(Namespaces.Cbc + "IssueDate").IsoDate();
-        invoice.PaymentDueDate = root.El(Namespaces.Cbc + "DueDate").IsoDate();
+        invoice.PaymentDueDate = (isCreditNote ? root.Path(Namespaces.Cac + "PaymentMeans", Namespaces.Cbc + "PaymentDueDate")
+                : root.El(Namespaces.Cbc + "DueDate")).IsoDate();
         invoice.InvoiceTypeCode = root.El(isCreditNote ? Namespaces.Cbc + "CreditNoteTypeCode"
                 : Namespaces.Cbc + "InvoiceTypeCode").Text();
         invoice.CurrencyCode = root.El(Namespaces.Cbc + "DocumentCurrencyCode").Text();

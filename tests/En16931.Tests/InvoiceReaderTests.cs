@@ -156,6 +156,8 @@ public class InvoiceReaderTests
         Assert.Empty(invoice.Charges);
         Assert.Equal(5.00m, Assert.Single(invoice.Allowances).Amount);
         Assert.Equal(41.65m, invoice.Totals.DuePayableAmount);
+        Assert.Equal(new DateOnly(2026, 12, 20), invoice.PaymentDueDate);
+        Assert.Equal(invoice.PaymentDueDate, Assert.Single(invoice.Extensions!.PaymentTerms).DueDate);
 
         Assert.Equal(2, invoice.Lines.Count);
         Assert.Equal(new Quantity(10m, "C62"), invoice.Lines[0].InvoicedQuantity);
