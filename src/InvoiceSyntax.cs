@@ -1,6 +1,3 @@
-using System.Collections.Frozen;
-using System.Xml.Schema;
-
 namespace En16931;
 
 /// <summary>

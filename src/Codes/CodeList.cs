@@ -1,5 +1,4 @@
 using System.Collections.Frozen;
-using System.IO.Compression;
 using System.Diagnostics.CodeAnalysis;
 
 namespace En16931.Codes;

@@ -1,5 +1,3 @@
-using System.Collections.Frozen;
-
 namespace En16931.Codes;
 
 /// <summary>
