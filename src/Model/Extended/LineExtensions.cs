@@ -1,6 +1,6 @@
 namespace En16931.Model.Extended;
 
-// Extended optionals of each level, kept OUT of the fat invoice-level nodes (REF-10/11, OPT-4).
+// Extended optionals of each level, kept OUT of the fat invoice-level nodes.
 
 /// <summary>Extended optionals of an invoice line (<c>InvoiceLine</c>).</summary>
 public sealed class InvoiceLineExtensions
@@ -127,7 +127,7 @@ public sealed class ContactExtensions
 /// <summary>Extended optionals of a supporting document reference (BG-24 metadata).</summary>
 public sealed class SupportingDocumentExtensions
 {
-    /// <summary>OPT-212 line reference — restitches the flat BG-24 list back into REF-12's
+    /// <summary>OPT-212 line reference — restitches the flat BG-24 list back into its
     /// document-level versus line-level groups.</summary>
     public string? LineId { get; set; }
     /// <summary>BT-122 supporting document issue date.</summary>
@@ -147,8 +147,7 @@ public sealed class PrecedingInvoiceExtensions
     public string? Uri { get; set; }
     /// <summary>OPT-215 object identifier type code (untyped).</summary>
     public string? ReferenceTypeCode { get; set; }
-    /// <summary>OPT-213 line reference — keeps document-level and line-level references apart
-    /// (US-11 R3).</summary>
+    /// <summary>OPT-213 line reference — keeps document-level and line-level references apart.</summary>
     public string? LineId { get; set; }
 }
 
